@@ -56,9 +56,9 @@ public class StatusEffectEditor : Editor {
 	void ShowDuration(){
 		ShowBoldLabel ("Duration Options");
 		script.durationType = (StatusEffectDurationType) EditorGUILayout.EnumPopup ("Duration Type", script.durationType);
-		// The first enum member (value 0) resets duration to 0 and ticks to the default 3, so
+		// Instant resets duration to 0 and ticks to the default 3, so
 		// stale values never linger.
-		if (script.durationType == 0) {
+		if (script.durationType == StatusEffectDurationType.Instant) {
 			script.duration = 0;
 			script.useTicks = false;
 			script.totalTicks = 3;
